@@ -59,6 +59,10 @@ namespace WebApi.Tests
                 .SelectMany(e => e.GetDeclaredNavigations()).Select(n => $"{n.DeclaringEntityType.Name}.{n.Name} -> {n.TargetEntityType.Name}")
                 .OrderBy(n => n, StringComparer.Ordinal);
             Assert.Equal(Navigations(SnapshotModel()), Navigations(context.GetService<IDesignTimeModel>().Model));
+
+            // `migrations remove` rewrites the snapshot from initial's target model, so the two must agree.
+            var target = design.GetRequiredService<ISnapshotModelProcessor>().Process(Initial().TargetModel);
+            Assert.False(design.GetRequiredService<IMigrationsModelDiffer>().HasDifferences(target?.GetRelationalModel(), SnapshotModel().GetRelationalModel()));
         }
 
         [Fact]
