@@ -32,8 +32,9 @@ namespace WebApi.Tests
 
         public void Dispose() => context.Dispose();
 
-        private IModel SnapshotModel() => design.GetRequiredService<ISnapshotModelProcessor>()
-            .Process(design.GetRequiredService<IMigrationsAssembly>().ModelSnapshot.Model);
+        private IModel Processed(IModel model) => design.GetRequiredService<ISnapshotModelProcessor>().Process(model);
+
+        private IModel SnapshotModel() => Processed(design.GetRequiredService<IMigrationsAssembly>().ModelSnapshot.Model);
 
         private Migration Initial()
         {
@@ -58,11 +59,12 @@ namespace WebApi.Tests
             static IEnumerable<string> Navigations(IModel model) => model.GetEntityTypes()
                 .SelectMany(e => e.GetDeclaredNavigations()).Select(n => $"{n.DeclaringEntityType.Name}.{n.Name} -> {n.TargetEntityType.Name}")
                 .OrderBy(n => n, StringComparer.Ordinal);
-            Assert.Equal(Navigations(SnapshotModel()), Navigations(context.GetService<IDesignTimeModel>().Model));
+            var snapshot = SnapshotModel();
+            Assert.Equal(Navigations(snapshot), Navigations(context.GetService<IDesignTimeModel>().Model));
 
             // `migrations remove` rewrites the snapshot from initial's target model, so the two must agree.
-            var target = design.GetRequiredService<ISnapshotModelProcessor>().Process(Initial().TargetModel);
-            Assert.False(design.GetRequiredService<IMigrationsModelDiffer>().HasDifferences(target?.GetRelationalModel(), SnapshotModel().GetRelationalModel()));
+            var target = Processed(Initial().TargetModel);
+            Assert.False(design.GetRequiredService<IMigrationsModelDiffer>().HasDifferences(target?.GetRelationalModel(), snapshot.GetRelationalModel()));
         }
 
         [Fact]
